@@ -1,0 +1,18 @@
+using System;
+using System.Globalization;
+using Resources;
+
+// A caller's part: pick the culture, then read the texts it shows.
+if (args.Length > 0)
+{
+    CultureInfo culture = new CultureInfo(args[0]);
+    res_campoAyuda.Culture = culture;
+    res_etiquetas_gui.Culture = culture;
+    res_etiquetas_mobile.Culture = culture;
+}
+
+Show(nameof(res_campoAyuda.ter_tercero_tercero_nit), res_campoAyuda.ter_tercero_tercero_nit);
+Show(nameof(res_campoAyuda.ter_tercero_tercero_nombrecorto), res_campoAyuda.ter_tercero_tercero_nombrecorto);
+Show(nameof(res_campoAyuda.ter_tercero_website), res_campoAyuda.ter_tercero_website);
+
+static void Show(string name, string text) => Console.WriteLine($"{name}: {text}");
