@@ -8,6 +8,8 @@ public class ResourceClassTests
 {
     [Theory]
     [InlineData(typeof(res_campoAyuda))]
+    [InlineData(typeof(res_etiquetas_gui))]
+    [InlineData(typeof(res_etiquetas_mobile))]
     public void EveryPropertyReturnsText(Type resourceClass)
     {
         foreach (PropertyInfo property in resourceClass.GetProperties(BindingFlags.Public | BindingFlags.Static))
